@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IceClimberTextEditor.Tests
+{
+    public class Form1Tests : IDisposable
+    {
+        private readonly string rom = Path.GetTempFileName();
+
+        public void Dispose()
+        {
+            File.Delete(rom);
+        }
+
+        internal static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        internal static void Call(object owner, string name, params object[] arguments)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, arguments);
+        }
+
+        private static void readRom(Form1 form, string path)
+        {
+            Get<TextBox>(form, "textBoxAbsoluteFilename").Text = path;
+            Call(form, "readRomText");
+        }
+
+        [Fact]
+        public void LoadFillsValidCharactersAndLimitsEachFieldToTheLengthItReads()
+        {
+            Form1 form = new Form1();
+            Call(form, "Form1_Load", form, EventArgs.Empty);
+
+            Assert.Equal("0123456789ABDEGILMNOPRSTUWY©!*.", Get<TextBox>(form, "textBoxValidCharacters").Text);
+            Assert.Equal("? => I-", Get<TextBox>(form, "textBoxValidBoldCharacterEncodings9").Text);
+            Assert.False(Get<Button>(form, "buttonUpdateText").Enabled);
+            Assert.False(Get<ToolStripMenuItem>(form, "updateTextToolStripMenuItem").Enabled);
+
+            File.WriteAllBytes(rom, new byte[24592]);
+            readRom(form, rom);
+            for (int field = 1; field <= 22; field++)
+            {
+                TextBox textBox = Get<TextBox>(form, "textBoxIC" + field);
+                Assert.Equal(textBox.Text.Length, textBox.MaxLength);
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheWindow()
+        {
+            Form1 form = new Form1();
+            form.Show();
+            Call(form, "exitToolStripMenuItem_Click", form, EventArgs.Empty);
+            Assert.True(form.IsDisposed);
+        }
+    }
+}
