@@ -54,6 +54,31 @@ namespace IceClimberTextEditor.Tests
         }
 
         [Fact]
+        public void OpenRomShowsTheStringsAtTheirOffsetsAndEnablesUpdateText()
+        {
+            byte[] bytes = new byte[24592];
+            for (int i = 0; i < bytes.Length; i++)
+            {
+                bytes[i] = 0x24;
+            }
+            new byte[] { 0x10, 0x0A, 0x16, 0x0E }.CopyTo(bytes, 12893);
+            bytes[20948] = 0x26;
+            new byte[] { 0x0B, 0x18, 0x17, 0x1E, 0x1C }.CopyTo(bytes, 21205);
+            File.WriteAllBytes(rom, bytes);
+            Form1 form = new Form1();
+
+            readRom(form, rom);
+            readRom(form, rom);
+
+            Assert.Equal("GAME", Get<TextBox>(form, "textBoxIC2").Text);
+            Assert.Equal("!", Get<TextBox>(form, "textBoxIC9").Text);
+            Assert.Equal("BONUS", Get<TextBox>(form, "textBoxIC22").Text);
+            Assert.Equal("    ", Get<TextBox>(form, "textBoxIC3").Text);
+            Assert.True(Get<Button>(form, "buttonUpdateText").Enabled);
+            Assert.True(Get<ToolStripMenuItem>(form, "updateTextToolStripMenuItem").Enabled);
+        }
+
+        [Fact]
         public void ExitClosesTheWindow()
         {
             Form1 form = new Form1();
