@@ -1,5 +1,5 @@
-using Xunit;
 using System.Windows.Forms;
+using Xunit;
 
 namespace IceClimberTextEditor.Tests
 {
