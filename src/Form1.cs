@@ -158,8 +158,8 @@ namespace IceClimberTextEditor
 
         private void readRomText()
         {
-            // Any failed read skips the rest of the fields and leaves saving disabled. Boxes
-            // filled before the failure keep their new text.
+            // Any failed read skips the rest of the fields and disables saving. Boxes filled
+            // before the failure keep their new text.
             try
             {
                 //Get absolute filename.
@@ -197,6 +197,10 @@ namespace IceClimberTextEditor
             }
             catch (Exception exception)
             {
+                //Disable buttons.
+                updateTextToolStripMenuItem.Enabled = false;
+                buttonUpdateText.Enabled = false;
+
                 MessageBox.Show(exception.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

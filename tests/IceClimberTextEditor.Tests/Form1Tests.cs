@@ -54,7 +54,7 @@ namespace IceClimberTextEditor.Tests
         }
 
         [Fact]
-        public void OpenRomShowsTheStringsAtTheirOffsetsAndEnablesUpdateText()
+        public void OpenRomShowsTheStringsAtTheirOffsetsAndEnablesUpdateTextOnlyWhenAllAreRead()
         {
             byte[] bytes = new byte[24592];
             for (int i = 0; i < bytes.Length; i++)
@@ -76,6 +76,28 @@ namespace IceClimberTextEditor.Tests
             Assert.Equal("    ", Get<TextBox>(form, "textBoxIC3").Text);
             Assert.True(Get<Button>(form, "buttonUpdateText").Enabled);
             Assert.True(Get<ToolStripMenuItem>(form, "updateTextToolStripMenuItem").Enabled);
+
+            // A file that ends partway through the fields turns saving off again; the
+            // timer presses OK on the error box.
+            File.WriteAllBytes(rom, new byte[20000]);
+            Timer closeErrorBox = new Timer { Interval = 100 };
+            closeErrorBox.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open != form)
+                    {
+                        open.Close();
+                        break;
+                    }
+                }
+            };
+            closeErrorBox.Start();
+            readRom(form, rom);
+            closeErrorBox.Dispose();
+
+            Assert.False(Get<Button>(form, "buttonUpdateText").Enabled);
+            Assert.False(Get<ToolStripMenuItem>(form, "updateTextToolStripMenuItem").Enabled);
         }
 
         [Fact]
